@@ -1,0 +1,14 @@
+namespace GoogleMobileAds.Api {
+    /// <summary>
+    /// Explicit values, so reordering members would not change what each integer means.
+    /// </summary>
+    public enum AdPosition {
+        Top = 0,
+        Bottom = 1,
+        TopLeft = 2,
+        TopRight = 3,
+        BottomLeft = 4,
+        BottomRight = 5,
+        Center = 6,
+    }
+}

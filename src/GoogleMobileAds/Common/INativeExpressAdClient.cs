@@ -1,0 +1,23 @@
+using System;
+using GoogleMobileAds.Api;
+
+namespace GoogleMobileAds.Common {
+    internal interface INativeExpressAdClient {
+        event EventHandler<EventArgs> OnAdLoaded;
+        event EventHandler<AdFailedToLoadEventArgs> OnAdFailedToLoad;
+        event EventHandler<EventArgs> OnAdOpening;
+        event EventHandler<EventArgs> OnAdClosed;
+        event EventHandler<EventArgs> OnAdLeavingApplication;
+
+        /// <summary>
+        /// Same lifecycle events as the banner client. The two overloads position the view by a
+        /// preset AdPosition or by explicit x and y.
+        /// </summary>
+        void CreateNativeExpressAdView(string adUnitId, AdSize adSize, AdPosition position);
+        void CreateNativeExpressAdView(string adUnitId, AdSize adSize, int x, int y);
+        void LoadAd(AdRequest request);
+        void ShowNativeExpressAdView();
+        void HideNativeExpressAdView();
+        void DestroyNativeExpressAdView();
+    }
+}

@@ -1,0 +1,48 @@
+namespace GooglePlayGames.Native.PInvoke
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using GooglePlayGames.Native.Cwrapper;
+
+    internal class GetCaptureCapabilitiesResponse : BaseReferenceHolder
+    {
+        internal GetCaptureCapabilitiesResponse(IntPtr selfPointer)
+            : base(selfPointer)
+        {
+        }
+
+        protected override void CallDispose(HandleRef selfPointer)
+        {
+            VideoManager.VideoManager_GetCaptureCapabilitiesResponse_Dispose(SelfPtr());
+        }
+
+        internal CommonErrorStatus.ResponseStatus GetStatus()
+        {
+            return VideoManager.VideoManager_GetCaptureCapabilitiesResponse_GetStatus(SelfPtr());
+        }
+
+        internal bool RequestSucceeded()
+        {
+            // Any status above zero counts as success; zero and negative codes count as failure.
+            return GetStatus() > 0;
+        }
+
+        internal NativeVideoCapabilities GetData()
+        {
+            return NativeVideoCapabilities.FromPointer(
+                VideoManager.VideoManager_GetCaptureCapabilitiesResponse_GetVideocapabilities(SelfPtr()));
+        }
+
+        internal static GetCaptureCapabilitiesResponse FromPointer(IntPtr pointer)
+        {
+            // A null native pointer gives null instead of a wrapper, so callers must check for
+            // null before use.
+            if (pointer.Equals(IntPtr.Zero))
+            {
+                return null;
+            }
+
+            return new GetCaptureCapabilitiesResponse(pointer);
+        }
+    }
+}
