@@ -32,6 +32,7 @@ public class OyunScripti : MonoBehaviour {
         Puan = 0;
         BilemeyenSayisi = 0;
         SoruSayisi = 1;
+        OyuncuTiklama.VazgecDurumu = 0;
     }
 
 }
