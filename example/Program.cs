@@ -14,9 +14,13 @@ public static class Program
 {
 	const string Komutlar = "Commands: menu: oyna, lider, geri; game: basla, oyuncu 0-9, sor, vazgec, puan, cekil, devam, a, b, c, d, tekrar, anamenu, hayir, geri; bekle N (seconds)";
 
+	static readonly string[] ButonKomutlari = { "oyna", "lider", "basla", "sor", "vazgec", "puan", "cekil", "devam", "a", "b", "c", "d", "tekrar", "anamenu", "hayir" };
+
 	/// <summary>The buttons that each command taps in the running scene.</summary>
 	static readonly Dictionary<string, List<GameObject>> butonlar = new Dictionary<string, List<GameObject>>();
-	static GameObject[] oyuncular;
+	/// <summary>The running scene's scripts; null while the other scene runs.</summary>
+	public static MenuTiklama menu;
+	public static TiklamaScripti tiklama;
 
 	public static void Main()
 	{
@@ -51,16 +55,16 @@ public static class Program
 				EngineHost.Run(saniye);
 			else if (kelimeler[0] == "oyuncu" && kelimeler.Length == 2 && int.TryParse(kelimeler[1], out int n) && n >= 0 && n < 10)
 			{
-				if (oyuncular == null || !oyuncular[n].activeInHierarchy)
+				if (tiklama == null || !tiklama.oyuncular[n].activeInHierarchy)
 				{
 					ekran(satir + ": not on screen");
 					return;
 				}
-				oyuncular[n].SendMessage("OnMouseDown");
+				tiklama.oyuncular[n].SendMessage("OnMouseDown");
 			}
-			else if (kelimeler.Length == 1 && butonlar.TryGetValue(kelimeler[0], out var hedefler))
+			else if (kelimeler.Length == 1 && Array.IndexOf(ButonKomutlari, kelimeler[0]) >= 0)
 			{
-				if (!hedefler.Exists(EventSystem.Click))
+				if (!butonlar.TryGetValue(kelimeler[0], out var hedefler) || !hedefler.Exists(EventSystem.Click))
 				{
 					ekran(satir + ": not on screen");
 					return;
@@ -110,8 +114,8 @@ public static class Program
 	static void MenuSahnesi()
 	{
 		butonlar.Clear();
-		oyuncular = null;
-		var menu = Nesne("MenuTiklama").AddComponent<MenuTiklama>();
+		tiklama = null;
+		menu = Nesne("MenuTiklama").AddComponent<MenuTiklama>();
 		menu.LoadingBar = Nesne("LoadingBar", null, false).AddComponent<Scrollbar>();
 		menu.oynaButonu = Buton("oynaButonu", null, true, menu.OyunuBaslat, "oyna").GetComponent<Button>();
 		menu.LiderButonu = Buton("LiderButonu", null, true, menu.LiderTablosu, "lider").GetComponent<Button>();
@@ -122,8 +126,9 @@ public static class Program
 	static void OyunSahnesi()
 	{
 		butonlar.Clear();
+		menu = null;
 		Nesne("OyunScripti").AddComponent<OyunScripti>();
-		var t = Nesne("TiklamaScripti").AddComponent<TiklamaScripti>();
+		var t = tiklama = Nesne("TiklamaScripti").AddComponent<TiklamaScripti>();
 		foreach (var alan in typeof(TiklamaScripti).GetFields())
 		{
 			if (alan.FieldType == typeof(Text))
@@ -176,7 +181,6 @@ public static class Program
 
 		var kamera = Nesne("Kamera");
 		kamera.transform.position = new Vector3(0f, 1f, -10f);
-		oyuncular = t.oyuncular;
 		for (int i = 0; i < 10; i++)
 		{
 			t.ekranlar[i] = Nesne("ekranlar " + i).AddComponent<SpriteRenderer>();
