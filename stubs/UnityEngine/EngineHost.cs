@@ -38,6 +38,14 @@ namespace UnityEngine
 				Output(line);
 		}
 
+		/// <summary>Stores a visible value; a change prints its line.</summary>
+		internal static void Change<T>(ref T field, T value, string line)
+		{
+			if (!EqualityComparer<T>.Default.Equals(field, value))
+				Show(line);
+			field = value;
+		}
+
 		internal static void Moved(Transform transform)
 		{
 			if (building)

@@ -99,12 +99,7 @@ namespace UnityEngine
 		public Color color
 		{
 			get => current;
-			set
-			{
-				if (!value.Equals(current))
-					EngineHost.Show(name + " colour " + value);
-				current = value;
-			}
+			set => EngineHost.Change(ref current, value, name + " colour " + value);
 		}
 	}
 

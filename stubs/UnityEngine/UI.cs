@@ -1,6 +1,5 @@
 // Stand-in for Unity's UI: texts, images, buttons and the scrollbar print their visible changes,
 // and the event system turns a tap into a button's click.
-using System;
 using UnityEngine.UI;
 
 namespace UnityEngine.Events
@@ -25,12 +24,7 @@ namespace UnityEngine.UI
 		public string text
 		{
 			get => current;
-			set
-			{
-				if (value != current)
-					EngineHost.Show(name + ": \"" + value.Replace("\n", "\\n") + "\"");
-				current = value;
-			}
+			set => EngineHost.Change(ref current, value, name + ": \"" + value.Replace("\n", "\\n") + "\"");
 		}
 	}
 
@@ -42,23 +36,13 @@ namespace UnityEngine.UI
 		public Color color
 		{
 			get => current;
-			set
-			{
-				if (!value.Equals(current))
-					EngineHost.Show(name + " colour " + value);
-				current = value;
-			}
+			set => EngineHost.Change(ref current, value, name + " colour " + value);
 		}
 
 		public Sprite sprite
 		{
 			get => currentSprite;
-			set
-			{
-				if (value != currentSprite)
-					EngineHost.Show(name + " sprite " + value?.name);
-				currentSprite = value;
-			}
+			set => EngineHost.Change(ref currentSprite, value, name + " sprite " + value?.name);
 		}
 	}
 
@@ -75,12 +59,7 @@ namespace UnityEngine.UI
 		public float size
 		{
 			get => current;
-			set
-			{
-				if (value != current)
-					EngineHost.Show(name + " size " + value.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture));
-				current = value;
-			}
+			set => EngineHost.Change(ref current, value, name + " size " + value.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture));
 		}
 	}
 }
