@@ -301,9 +301,7 @@ public class BesyuzBin : MonoBehaviour
 
 		cevap4[22]="Buzkaşı";
 
-		// The correct index is only a position. If the options are reordered, this value must move
-		// with the right option, or the game will mark a different option as correct.
-		dogru[22]=1;
+		dogru[22]=2;
 		soru[23]="Tugayla kolordu arasında yer alan birlik hangisidir?";
 
 		cevap1[23]="Kıta";
@@ -1078,7 +1076,7 @@ public class BesyuzBin : MonoBehaviour
 
 		cevap4[92]="1962";
 
-		dogru[92]=3;
+		dogru[92]=0;
 		soru[93]="Nobel Fizik Ödülü'ne layık görülen Patrick M.S. Blackett hangi yıl bu ödülü almıştır ?";
 
 		cevap1[93]="1948";
