@@ -34,6 +34,13 @@ public class OyuncuTiklama : MonoBehaviour
     {
         // tiklamaDurumu 1 means the camera is moving to the contestant, and 2 means it is
         // returning to the start.
+        // A cancel taken first by another contestant's Update hides the button, and that one
+        // returns the camera, so this move ends.
+        if (tiklamaDurumu == 1 && !VazgecButon.activeSelf)
+        {
+            tiklamaDurumu = 0;
+        }
+
         if (tiklamaDurumu == 1)
         {
             Kamera.transform.position = Vector3.MoveTowards(Kamera.transform.position, KameraPozisyon2, 7 * Time.deltaTime);
