@@ -1,4 +1,5 @@
 using UnityEngine;
+using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Xunit;
 
@@ -64,6 +65,13 @@ public class OyunSahnesiTestleri : OyunTesti
 		Assert.False(T.sorubutonu.activeSelf || T.vazgecbutonu.activeSelf);
 		Assert.True(T.SoruCanvasAna.activeSelf);
 		Assert.True(T.slideButton.GetComponent<Button>().enabled);
+		// A cancel while the camera still moves, taken first by an earlier contestant's Update.
+		T.oyuncular[5].SendMessage("OnMouseDown");
+		EngineHost.Frame();
+		EventSystem.Click(T.vazgecbutonu);
+		EngineHost.RunOn();
+		Assert.Equal(KameraBaslangic, T.oyuncular[5].GetComponent<OyuncuTiklama>().Kamera.transform.position);
+		Assert.True(T.SoruCanvasAna.activeSelf);
 	}
 
 	[Fact]
@@ -126,6 +134,23 @@ public class OyunSahnesiTestleri : OyunTesti
 		Assert.Equal(dogruCevap ? kasa + 500000 : kasa, Kasa);
 		if (!dogruCevap)
 			Assert.Equal("Bir Sorun Var \nOyunu Kaybettin!", T.KaybettinText.text);
+	}
+
+	/// <summary>The question is drawn as the game draws it, and the player picks the right option.</summary>
+	[Theory]
+	[InlineData(22, "Çadri")]
+	[InlineData(92, "1954")]
+	public void BesYuzBinDogruCevapKazanir(int soru, string cevap)
+	{
+		OnSoruOyna(7);
+		int kasa = Kasa;
+		Komut("devam");
+		while (TiklamaScripti.randomSoru != soru)
+			T.gameObject.SendMessage("BesyuzBinSoruGetir");
+		var secenekler = new[] { T.BesyuzA.text, T.BesyuzB.text, T.BesyuzC.text, T.BesyuzD.text };
+		Komut("abcd"[System.Array.IndexOf(secenekler, cevap)].ToString());
+		Assert.True(T.BitisEkrani500BinKazandin.activeSelf);
+		Assert.Equal(kasa + 500000, Kasa);
 	}
 
 	[Fact]
