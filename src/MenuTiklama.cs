@@ -156,4 +156,10 @@ public class MenuTiklama : MonoBehaviour
 
 
     }
+
+    void OnDestroy()
+    {
+        // The menu's banner goes with it, so a menu loaded again shows one banner.
+        bannerReklam.Destroy();
+    }
 }

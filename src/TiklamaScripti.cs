@@ -636,6 +636,9 @@ public class TiklamaScripti : MonoBehaviour {
 		while (true) {
 			yield return new WaitForSeconds (waitTime);
 			BitisEkrani500Bin.SetActive (false);
+            // The ad shown at the end of the ten questions is used up, so a fresh one is requested.
+            gecisreklami.Destroy();
+            ReklamAl();
             StartCoroutine(ReklamiGoster());
             if (BesyuzCevap == BesyuzBin.dogru [randomSoru]) {
 					BitisEkrani500BinKazandin.SetActive (true);
@@ -660,7 +663,8 @@ public class TiklamaScripti : MonoBehaviour {
     void ReklamAl()
     {
 
-        // Loaded once per scene in Start, so each scene reload requests a fresh ad.
+        // Loaded in Start, so each scene reload requests a fresh ad; BesYuzBitir requests one
+        // more for the final question's end.
         gecisreklami = new InterstitialAd("ca-app-pub-0000000000000000/0000000000");
         AdRequest istek = new AdRequest.Builder().AddTestDevice("SIMULATOR").AddTestDevice("TEST_DEVICE_ID_1").AddTestDevice("TEST_DEVICE_ID_2").Build();
         gecisreklami.LoadAd(istek);
@@ -677,6 +681,12 @@ public class TiklamaScripti : MonoBehaviour {
         gecisreklami.Show();
 
 
+    }
+
+    void OnDestroy()
+    {
+        // The scene's ad goes with it when another scene loads.
+        gecisreklami.Destroy();
     }
 
 

@@ -61,9 +61,13 @@ namespace UnityEngine
 			keysDown.Add(key);
 		}
 
-		/// <summary>When a scene loads, the old scene's behaviours and coroutines end.</summary>
+		/// <summary>
+		/// When a scene loads, the old scene's behaviours get OnDestroy; they and their coroutines end.
+		/// </summary>
 		internal static void Clear()
 		{
+			foreach (var behaviour in behaviours.Where(b => b.started).ToList())
+				behaviour.Call("OnDestroy");
 			behaviours.Clear();
 			routines.Clear();
 			moved.Clear();

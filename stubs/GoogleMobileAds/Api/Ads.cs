@@ -18,6 +18,7 @@ namespace GoogleMobileAds.Api
 
 		public void LoadAd(AdRequest request) => client.LoadAd(request);
 		public void Show() => client.ShowBannerView();
+		public void Destroy() => client.DestroyBannerView();
 	}
 
 	public class InterstitialAd
@@ -32,6 +33,7 @@ namespace GoogleMobileAds.Api
 		public void LoadAd(AdRequest request) => client.LoadAd(request);
 		public bool IsLoaded() => client.IsLoaded();
 		public void Show() => client.ShowInterstitial();
+		public void Destroy() => client.DestroyInterstitial();
 	}
 
 	public class AdRequest

@@ -1,5 +1,6 @@
 // Stand-in for the ad network behind the Google Mobile Ads plugin: an ad loads at once, and
-// showing it prints it with its unit id. Nothing leaves the machine.
+// showing it prints it with its unit id; an interstitial is used up once shown. Nothing leaves
+// the machine.
 using System;
 using GoogleMobileAds.Api;
 using UnityEngine;
@@ -30,9 +31,20 @@ namespace GoogleMobileAds.Common
 
 		public bool IsLoaded() => loaded;
 		public void ShowBannerView() => EngineHost.Show(ad + " shown");
-		public void ShowInterstitial() => EngineHost.Show(ad + " shown");
+		public void ShowInterstitial()
+		{
+			loaded = false;
+			EngineHost.Show(ad + " shown");
+		}
+
 		public void HideBannerView() => EngineHost.Show(ad + " hidden");
-		public void DestroyBannerView() => loaded = false;
-		public void DestroyInterstitial() => loaded = false;
+		public void DestroyBannerView() => Destroy();
+		public void DestroyInterstitial() => Destroy();
+
+		void Destroy()
+		{
+			loaded = false;
+			EngineHost.Show(ad + " destroyed");
+		}
 	}
 }
