@@ -666,7 +666,7 @@ public class TiklamaScripti : MonoBehaviour {
         // Loaded in Start, so each scene reload requests a fresh ad; BesYuzBitir requests one
         // more for the final question's end.
         gecisreklami = new InterstitialAd("ca-app-pub-0000000000000000/0000000000");
-        AdRequest istek = new AdRequest.Builder().AddTestDevice("SIMULATOR").AddTestDevice("TEST_DEVICE_ID_1").AddTestDevice("TEST_DEVICE_ID_2").Build();
+        AdRequest istek = new AdRequest.Builder().AddTestDevice(AdRequest.TestDeviceSimulator).AddTestDevice("TEST_DEVICE_ID_1").AddTestDevice("TEST_DEVICE_ID_2").Build();
         gecisreklami.LoadAd(istek);
     }
 
